@@ -14,13 +14,27 @@ namespace TP10_Fonctions
         {
             InitializeComponent();
         }
+        private double factorielle(int n) // Méthode pour calculer la factorielle de n
+        {
+            int i;
+            double f = 1;
+
+            for (i = 2; i <= n; i++) // Boucle pour multiplier les entiers de 2 à n
+            {
+                f *= i;
+            }
+            return f; // Retour de la factorielle calculée
+        }
+
         private void btncalculer_Click(object sender, EventArgs e)
 
         {
            int a;
             double b ;
 
-      
+            a = Convert.ToInt32(txtnb.Text); // Récupération du nombre saisi
+            b = factorielle(a); // Appel de la méthode pour calculer la factorielle
+            lblfacto.Text = Convert.ToString(b); // Affichage de la factorielle dans le label
         }
 
         private void btnloto_Click(object sender, EventArgs e)
@@ -28,13 +42,21 @@ namespace TP10_Fonctions
             int a, b;
             double c;
 
+            a = Convert.ToInt32(txtloton.Text); // Nombre total de boules
+            b = Convert.ToInt32(txtlotop.Text); // Nombre de boules tirées
+            c = factorielle(a) / (factorielle(b) * factorielle(a - b)); // Nombre de tirages possibles
+            lblloto.Text = Convert.ToString(c); // Affichage du nombre de chances dans le label
         }
 
         private void btntierce_Click(object sender, EventArgs e)
         {
             int a, b;
             double c;
-            
+
+            a = Convert.ToInt32(txttiercen.Text); // Nombre total de chevaux
+            b = Convert.ToInt32(txttiercep.Text); // Nombre de chevaux classés
+            c = factorielle(a) / factorielle(a - b); // Nombre d'arrivées dans l'ordre
+            lbltierce.Text = Convert.ToString(c); // Affichage du nombre de chances dans le label
         }
     }
 }
