@@ -18,31 +18,29 @@ namespace TP10_Fonctions.Tests
             }
         }
 
-        [Theory]
-        [InlineData("49", "6", "13983816")]
-        public void Loto(string n, string p, string attendu)
+        [Fact]
+        public void Loto()
         {
             using (var f = new Form4())
             {
                 f.Show();
-                f.txtloton.Text = n;
-                f.txtlotop.Text = p;
+                f.txtloton.Text = "49";
+                f.txtlotop.Text = "6";
                 f.btnloto.PerformClick();
-                Assert.Equal(attendu, f.lblloto.Text);
+                Assert.Equal("13983816", f.lblloto.Text);
             }
         }
 
-        [Theory]
-        [InlineData("20", "3", "6840")]
-        public void Tierce(string n, string p, string attendu)
+        [Fact]
+        public void Tierce()
         {
             using (var f = new Form4())
             {
                 f.Show();
-                f.txttiercen.Text = n;
-                f.txttiercep.Text = p;
+                f.txttiercen.Text = "20";
+                f.txttiercep.Text = "3";
                 f.btntierce.PerformClick();
-                Assert.Equal(attendu, f.lbltierce.Text);
+                Assert.Equal("6840", f.lbltierce.Text);
             }
         }
     }
