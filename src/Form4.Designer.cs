@@ -161,7 +161,7 @@ namespace TP10_Fonctions
 			// Label7
 			// 
 			Label7.AutoSize = true;
-			Label7.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.0f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point,System.Convert.ToByte(0));
+			Label7.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.0f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			Label7.Location = new System.Drawing.Point(36, 188);
 			Label7.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
 			Label7.Name = "Label7";
@@ -172,7 +172,7 @@ namespace TP10_Fonctions
 			// Label6
 			// 
 			Label6.AutoSize = true;
-			Label6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.0f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point,System.Convert.ToByte(0));
+			Label6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.0f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
 			Label6.Location = new System.Drawing.Point(36, 86);
 			Label6.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
 			Label6.Name = "Label6";
