@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace TP10_Fonctions
 {
-    public partial class Form3 : global::System.Windows.Forms.Form
+    public partial class Form3 : Form
     {
         // Définition du Form3
         public Form3()

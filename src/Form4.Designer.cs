@@ -2,9 +2,9 @@ using System.Diagnostics;
 
 namespace TP10_Fonctions
 {
-	public partial class Form4 : global::System.Windows.Forms.Form
+	public partial class Form4 : System.Windows.Forms.Form
 	{
-		//'Form remplace la méthode Dispose pour nettoyer la liste des composants.
+		// Form remplace la méthode Dispose pour nettoyer la liste des composants.
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing && components != null)

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace TP10_Fonctions
 {
-    public partial class Form4 : global::System.Windows.Forms.Form
+    public partial class Form4 : Form
     {
 
         /// <summary>
