@@ -98,8 +98,7 @@ namespace TP10_Fonctions
         {
             int eff;
             // The text is compared as typed, so "sio1" or " SIO1" counts 0 while "SIO1" counts 3.
-            string v = Convert.ToString(txtcla.Text); // Récupération de la valeur saisie dans le TextBox
-            eff = calculeffectif(v, 3, grdetu); // Appel de la méthode pour calculer l'effectif de la classe spécifiée
+            eff = calculeffectif(txtcla.Text, 3, grdetu); // Appel de la méthode pour calculer l'effectif de la classe saisie dans le TextBox
             lblcla.Text = Convert.ToString(eff); // Affichage de l'effectif de la classe spécifiée dans le label
         }
     }
