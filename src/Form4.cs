@@ -27,36 +27,35 @@ namespace TP10_Fonctions
         }
 
         private void btncalculer_Click(object sender, EventArgs e)
-
         {
-           int a;
-            double b ;
+            int nb;
+            double facto;
 
-            a = Convert.ToInt32(txtnb.Text); // Récupération du nombre saisi
-            b = factorielle(a); // Appel de la méthode pour calculer la factorielle
-            lblfacto.Text = Convert.ToString(b); // Affichage de la factorielle dans le label
+            nb = Convert.ToInt32(txtnb.Text); // Récupération du nombre saisi
+            facto = factorielle(nb); // Appel de la méthode pour calculer la factorielle
+            lblfacto.Text = Convert.ToString(facto); // Affichage de la factorielle dans le label
         }
 
         private void btnloto_Click(object sender, EventArgs e)
         {
-            int a, b;
-            double c;
+            int n, p;
+            double chances;
 
-            a = Convert.ToInt32(txtloton.Text); // Nombre total de boules
-            b = Convert.ToInt32(txtlotop.Text); // Nombre de boules tirées
-            c = factorielle(a) / (factorielle(b) * factorielle(a - b)); // Nombre de tirages possibles
-            lblloto.Text = Convert.ToString(c); // Affichage du nombre de chances dans le label
+            n = Convert.ToInt32(txtloton.Text); // Nombre total de boules
+            p = Convert.ToInt32(txtlotop.Text); // Nombre de boules tirées
+            chances = factorielle(n) / (factorielle(p) * factorielle(n - p)); // Nombre de tirages possibles
+            lblloto.Text = Convert.ToString(chances); // Affichage du nombre de chances dans le label
         }
 
         private void btntierce_Click(object sender, EventArgs e)
         {
-            int a, b;
-            double c;
+            int n, p;
+            double chances;
 
-            a = Convert.ToInt32(txttiercen.Text); // Nombre total de chevaux
-            b = Convert.ToInt32(txttiercep.Text); // Nombre de chevaux classés
-            c = factorielle(a) / factorielle(a - b); // Nombre d'arrivées dans l'ordre
-            lbltierce.Text = Convert.ToString(c); // Affichage du nombre de chances dans le label
+            n = Convert.ToInt32(txttiercen.Text); // Nombre total de chevaux
+            p = Convert.ToInt32(txttiercep.Text); // Nombre de chevaux classés
+            chances = factorielle(n) / factorielle(n - p); // Nombre d'arrivées dans l'ordre
+            lbltierce.Text = Convert.ToString(chances); // Affichage du nombre de chances dans le label
         }
     }
 }
