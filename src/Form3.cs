@@ -36,7 +36,7 @@ namespace TP10_Fonctions
             grdetu.Columns[5].Width = 90;
             grdetu.Rows.Clear();
 
-            // insesrtion des lignes des étudiants
+            // insertion des lignes des étudiants
             grdetu.Rows.Add("128", "BERNARD", "Julien", "SIO1", "OUI", "DP");
             grdetu.Rows.Add("129", "LEFEVRE", "Thomas", "SIO2", "NON", "INT");
             grdetu.Rows.Add("130", "GARNIER", "Claire", "CGO2", "OUI", "DP");
